@@ -1,0 +1,15 @@
+using System.Collections.Generic;
+using Renrilix.DataAccess;
+using Renrilix.Extensions;
+
+namespace Renrilix.Models.Engine
+{
+    public interface IEngineService
+    {
+        /// <summary>
+        /// Info returns name and value pairs for one part, found by manufacturer id and article.
+        /// </summary>
+        IEnumerable<OneItem> Items();
+        List<NameVal> Info(int id_man, string art);
+    }
+}

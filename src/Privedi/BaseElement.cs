@@ -1,0 +1,7 @@
+namespace Renrilix.Models.Privedi
+{
+    public abstract class BaseElement
+    {
+        public int Id { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+using System.Collections.Generic;
+
+namespace Renrilix.Models.Privedi
+{
+    public class BonusData : BaseData
+    {
+        public IList<BonusElement> Elements { get; set; }
+    }
+}
