@@ -48,7 +48,7 @@ namespace Renrilix.Models.Avto
     /// The numbers are set explicitly, starting at 1, so stored values do not follow member order.
     /// Do not renumber them.
     /// </summary>
-    public enum PointState
+    public enum ServicePointState
     {
         RABOTAET = 1,
         NE_RABOTAET = 2,

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Web.Security;
-using Renrilix.DataAccess;
 using System.Data.SqlClient;
 using Renrilix.Models.Balance;
 using Renrilix.Utils;
@@ -10,10 +9,8 @@ using System.Security;
 using System.Security.Policy;
 using Renrilix.CommonLibraries.Comm;
 using System.Management.Instrumentation;
-using Renrilix.CommonLibraries.SmtpEmails;
 using Renrilix.Helpers;
 using Renrilix.Models.Engine;
-using Renrilix.Extensions.cs;
 using System.Runtime.InteropServices.ComTypes;
 using Renrilix.Models.ExternalSource;
 

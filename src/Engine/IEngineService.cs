@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using Renrilix.DataAccess;
-using Renrilix.Extensions;
 
 namespace Renrilix.Models.Engine
 {

@@ -25,10 +25,10 @@ namespace Renrilix.Models.GeneralContact
             DataContext context = new DataContext(this._connectionString);
             // Настраиваем загрузку связанных данных
             DataLoadOptions opts = new DataLoadOptions();
-            // These options are built but never assigned to context.LoadOptions, so they have no
-            // effect on loading.
+            // The addresses and subjects are loaded together with each destination.
             opts.LoadWith<MailDestination>(d => d.Addresses);
             opts.LoadWith<MailDestination>(d => d.Subjects);
+            context.LoadOptions = opts;
 
             this._destinations = context.GetTable<MailDestination>();
         }

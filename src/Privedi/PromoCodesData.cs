@@ -12,7 +12,7 @@ namespace Renrilix.Models.Privedi
         /// <summary>
         /// Any non-null Message, even an empty one, marks the result as an error.
         /// </summary>
-        public Result StateResult { get { return Message == null ? Result.Success : Result.Error; } }
+        public Result StateResult { get { return Message == null ? Result.Ok : Result.Error; } }
 
         public bool ExistsCodes
         {

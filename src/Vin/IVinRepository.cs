@@ -1,3 +1,4 @@
+using Renrilix.Models.Admin;
 using Renrilix.Models.Avto;
 using Renrilix.Models.Clients;
 using System;

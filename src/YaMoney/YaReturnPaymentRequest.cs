@@ -1,5 +1,12 @@
 namespace Renrilix.Models.YaMoney
 {
+	/// <summary>
+	/// A request to return a Yandex.Money payment.
+	/// </summary>
+	public class YaReturnPaymentRequest
+	{
+	}
+
 	public enum PaymentType
 	{
 		/// <summary>
