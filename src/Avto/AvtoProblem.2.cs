@@ -126,8 +126,8 @@ namespace Renrilix.Models.Avto
             {
                 // Throws if city_name or address is null. Example: city "Тамбов", address "Тамбов,
                 // ул.Гоголя 10" gives "г.Тамбов" + "," + ", ул.Гоголя 10"; the ",," collapse then
-                // yields "г.Тамбов, ул.Гоголя 10". With an empty city the leading "г.," is
-                // stripped and only the address is left.
+                // yields "г.Тамбов, ул.Гоголя 10". With a city of just "г." the leading "г.," is
+                // stripped and only the address is left; an empty city throws, as Replace rejects "".
                 return ("г." + city_name.Replace("г.", "") + "," + address.Replace(city_name, "")).Replace("г. ,", "").Replace("г.,", "").Replace(",,", ",").TrimEnd(',');
             }
         }

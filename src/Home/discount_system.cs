@@ -84,11 +84,8 @@ namespace Renrilix.Models.Home
                 interes = reader["interes"] != DBNull.Value ? (string)reader["interes"] : "";
                 // Only the exact spelling "Bmw" is normalised, so other casings stay as stored.
                 if (brand == "Bmw") brand = "BMW";
-                // The DBNull check uses image_width but the value is read from img_width. Both
-                // columns must exist in the row. The same pairing applies to image_height and
-                // img_height.
-                if (reader["image_width"] != DBNull.Value) width = (int)reader["img_width"];
-                if (reader["image_height"] != DBNull.Value) height = (int)reader["img_height"];
+                if (reader["image_width"] != DBNull.Value) width = (int)reader["image_width"];
+                if (reader["image_height"] != DBNull.Value) height = (int)reader["image_height"];
                 // A null priority becomes 1, so priority is never null after reading.
                 priority = reader["priority"] != DBNull.Value ? (Int32)reader["priority"] : 1;
                 // id_club is the one nullable column kept as null instead of being given a
