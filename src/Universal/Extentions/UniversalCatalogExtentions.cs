@@ -27,7 +27,7 @@ namespace Renrilix.Models.Universal.Extentions
         /// </summary>
         public static async Task<TEntity> ReadSingle<TEntity>(this IDataReader reader) where TEntity : class, new()
         {
-            return (await reader.ReadListAsync<TEntity>()).FirstOrDefault();
+            return (await reader.ReadListAsync<TEntity>())?.FirstOrDefault();
         }
 
         /// <summary>
