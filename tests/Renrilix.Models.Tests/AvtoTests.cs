@@ -79,8 +79,7 @@ namespace Renrilix.Models.Tests
             Assert.Equal(Period.custom, filter.Period);
             Assert.Equal(VinSort.None, filter.Sort);
 
-            var expected = new Dictionary<Period, int> { { Period.p1day, 0 }, { Period.p1week, 7 }, { Period.p1month, 31 }, { Period.p3month, 92 }, { Period.p6month, 184 }, { Period.p1year, 365 }, { Period.custom, 0 } };
-            foreach (var period in expected)
+            foreach (var period in MoveTests.PeriodDays)
             {
                 filter.ApplyPeriod(period.Key);
                 Assert.Equal(today, filter.To);

@@ -18,6 +18,11 @@ namespace Renrilix.Models.Tests
             new MoveState { id = 7, name = "Выдано", note = "Заказ выдан" }
         };
 
+        /// <summary>
+        /// How many days back from today each period starts.
+        /// </summary>
+        internal static readonly Dictionary<Period, int> PeriodDays = new Dictionary<Period, int> { { Period.p1day, 0 }, { Period.p1week, 7 }, { Period.p1month, 31 }, { Period.p3month, 92 }, { Period.p6month, 184 }, { Period.p1year, 365 }, { Period.custom, 0 } };
+
         static IDataReader Movement(int state)
         {
             return Row("cl_code", "K-1", "zc_number", 1001, "dir_rep2date", null, "part_rep", "Фильтр BOSCH", "qty", 2,
@@ -37,8 +42,7 @@ namespace Renrilix.Models.Tests
             Assert.True(search.Potomki);
             Assert.Equal(MoveSort.None, search.Sort);
 
-            var expected = new Dictionary<Period, int> { { Period.p1day, 0 }, { Period.p1week, 7 }, { Period.p1month, 31 }, { Period.p3month, 92 }, { Period.p6month, 184 }, { Period.p1year, 365 }, { Period.custom, 0 } };
-            foreach (var period in expected)
+            foreach (var period in PeriodDays)
             {
                 search.ApplyPeriod(period.Key);
                 Assert.Equal(period.Key, search.Period);
