@@ -92,13 +92,13 @@ namespace Renrilix.Models.GeneralContact
         /// The association fields are private and the properties below return copies through
         /// ToList, so adding to the returned list does not change the set.
         /// </summary>
-        [System.Data.Linq.Mapping.Association(OtherKey = "mail_destination_id")]
         private EntitySet<MailDestinationsSubject> subjects = new EntitySet<MailDestinationsSubject>();
 
-        [System.Data.Linq.Mapping.Association(OtherKey = "mail_destination_id")]
         private EntitySet<MailDesctinationAddress> addresses = new EntitySet<MailDesctinationAddress>();
 
+        [System.Data.Linq.Mapping.Association(Storage = "subjects", OtherKey = "mail_destination_id")]
         public List<MailDestinationsSubject> Subjects { get { return this.subjects.ToList(); } }
+        [System.Data.Linq.Mapping.Association(Storage = "addresses", OtherKey = "mail_destination_id")]
         public List<MailDesctinationAddress> Addresses { get { return this.addresses.ToList(); } }
     }
 }

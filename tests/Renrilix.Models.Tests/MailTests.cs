@@ -1,4 +1,5 @@
 using System.Data.Linq;
+using System.Data.Linq.Mapping;
 using System.Linq;
 using Renrilix.Models.GeneralContact;
 using Xunit;
@@ -15,9 +16,18 @@ namespace Renrilix.Models.Tests
 
             var type = table.Context.Mapping.GetMetaType(typeof(MailDestination));
             Assert.Equal("mail_destinations", type.Table.TableName);
-            Assert.Equal(new[] { "addresses", "subjects" }, type.Associations.Select(a => a.ThisMember.Name).OrderBy(n => n));
             Assert.Equal(new[] { "mail_destinations_address", "mail_destinations_subjects" }, type.Associations.Select(a => a.OtherType.Table.TableName).OrderBy(n => n));
-            Assert.NotNull(table.Context.LoadOptions);
+
+            var sql = new SqlTextContext { LoadOptions = table.Context.LoadOptions };
+            var text = sql.GetCommand(sql.GetTable<MailDestination>()).CommandText;
+            Assert.Contains("LEFT OUTER JOIN [mail_destinations_", text);
+        }
+
+        // Makes the query text without opening a connection.
+        [Provider(typeof(System.Data.Linq.SqlClient.Sql2008Provider))]
+        private class SqlTextContext : DataContext
+        {
+            public SqlTextContext() : base("Data Source=localhost") { }
         }
 
         [Fact]
