@@ -512,10 +512,6 @@ namespace Renrilix.Models.Avto
             From = DateTime.Now.Date.AddMonths(-1);
             Period = Period.custom; // любое  значение#
             Sort = VinSort.None;
-            // Evaluated once here, while TotalItems and PageSize still hold their default of 0.
-            // The setter is private, so later changes to those two properties do not update this
-            // value.
-            PagesCount = (int)Math.Ceiling((this.TotalItems * 1.0) / this.PageSize); // заглушка
         }
 
         public Period Period
@@ -570,7 +566,7 @@ namespace Renrilix.Models.Avto
 
         public int PageSize { get; set; }
 
-        public int PagesCount { get; private set; }
+        public int PagesCount { get { return (int)Math.Ceiling((this.TotalItems * 1.0) / this.PageSize); } }
 
     }
 }

@@ -85,6 +85,10 @@ namespace Renrilix.Models.Tests
                 Assert.Equal(today, filter.To);
                 Assert.Equal(today.AddDays(-period.Value), filter.From);
             }
+
+            filter.TotalItems = 45;
+            filter.PageSize = 20;
+            Assert.Equal(3, filter.PagesCount);
         }
 
         [Fact]
