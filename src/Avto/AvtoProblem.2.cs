@@ -126,9 +126,9 @@ namespace Renrilix.Models.Avto
             {
                 // Throws if city_name or address is null. Example: city "Тамбов", address "Тамбов,
                 // ул.Гоголя 10" gives "г.Тамбов" + "," + ", ул.Гоголя 10"; the ",," collapse then
-                // yields "г.Тамбов, ул.Гоголя 10". With a city of just "г." the leading "г.," is
-                // stripped and only the address is left; an empty city throws, as Replace rejects "".
-                return ("г." + city_name.Replace("г.", "") + "," + address.Replace(city_name, "")).Replace("г. ,", "").Replace("г.,", "").Replace(",,", ",").TrimEnd(',');
+                // yields "г.Тамбов, ул.Гоголя 10". With an empty city the leading "г.," is
+                // stripped and only the address is left.
+                return ("г." + city_name.Replace("г.", "") + "," + (city_name == "" ? address : address.Replace(city_name, ""))).Replace("г. ,", "").Replace("г.,", "").Replace(",,", ",").TrimEnd(',');
             }
         }
         public string phone { get; set; }
@@ -355,12 +355,12 @@ namespace Renrilix.Models.Avto
         /// <summary>
         /// Score is the number of matching brand ids plus the smallest id in this service's list.
         /// Example: service brands "3,7" and search brands {7, 9} give 1 + 3 = 4. A blank brands
-        /// string makes GetBrands return null, which Intersect rejects with an exception. A null
-        /// argument also throws.
+        /// string gives 0. A null argument throws.
         /// </summary>
         public int GetOrder(List<AvtoServiceBrand> brands)
         {
             var arr = this.GetBrands();
+            if (arr == null) return 0;
             var q = brands.Select(b => b.brand_id).Intersect(arr).Count() + arr.Min();
             return q;
         }

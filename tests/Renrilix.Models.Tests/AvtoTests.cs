@@ -17,7 +17,7 @@ namespace Renrilix.Models.Tests
             Assert.Equal("г.Тамбов, ул.Гоголя 10", new AvtoServiceEntity { city_name = "Тамбов", address = "Тамбов, ул.Гоголя 10" }.AddressToDisplay);
             Assert.Equal("г.Тамбов,ул.Гоголя 10", new AvtoServiceEntity { city_name = "г.Тамбов", address = "ул.Гоголя 10" }.AddressToDisplay);
             Assert.Equal("ул.Гоголя 10", new AvtoServiceEntity { city_name = "г.", address = "ул.Гоголя 10" }.AddressToDisplay);
-            Assert.Throws<ArgumentException>(() => new AvtoServiceEntity { city_name = "", address = "ул.Гоголя 10" }.AddressToDisplay);
+            Assert.Equal("ул.Гоголя 10", new AvtoServiceEntity { city_name = "", address = "ул.Гоголя 10" }.AddressToDisplay);
         }
 
         [Fact]
@@ -53,7 +53,7 @@ namespace Renrilix.Models.Tests
             Assert.Equal(3, service.GetOrder(new List<AvtoServiceBrand>()));
 
             service.brands = "";
-            Assert.Throws<ArgumentNullException>(() => service.GetOrder(search));
+            Assert.Equal(0, service.GetOrder(search));
         }
 
         [Fact]
