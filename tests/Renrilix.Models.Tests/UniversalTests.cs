@@ -1,5 +1,6 @@
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using Renrilix.CommonLibraries.Utils;
 using Renrilix.Models.Universal;
 using Renrilix.Models.Universal.Extentions;
@@ -81,6 +82,20 @@ namespace Renrilix.Models.Tests
         {
             Assert.Null(((IDataReader)null).ReadListAsync<UniversalItem>().Result);
             Assert.Null(((IDataReader)null).ReadSingle<UniversalItem>().Result);
+        }
+
+        [Fact]
+        public void ARowFillsTheSettablePropertiesAndSkipsTheComputedOnes()
+        {
+            // ReadListAsync needs a SqlDataReader, so its row mapper is reached directly.
+            var flags = BindingFlags.NonPublic | BindingFlags.Static;
+            var mapper = typeof(UniversalCatalogExtentions);
+            var properties = mapper.GetMethod("BuildProperties", flags).MakeGenericMethod(typeof(UniversalItem)).Invoke(null, null);
+            var row = Rows.Row("IdCatItem", 1, "IdMan", 7, "ManName", "BOSCH", "Art", "0986", "IsHide", false, "IsFoto", true,
+                "Category", null, "RodTovara", null, "TipTovara", null, "PodTipTovara", null, "Name", "Свеча", "Properties", null);
+            var item = (UniversalItem)mapper.GetMethod("Read", flags).MakeGenericMethod(typeof(UniversalItem)).Invoke(null, new[] { row, properties });
+            Assert.Equal("Свеча", item.Name);
+            Assert.Equal("/images/detail/BOSCH/7/art/0986/BOSCH_0986_0.jpeg", item.ImgSrc);
         }
     }
 }

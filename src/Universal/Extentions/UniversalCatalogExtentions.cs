@@ -58,7 +58,7 @@ namespace Renrilix.Models.Universal.Extentions
             var entity = new TEntity();
             var properties = new List<UniversalPropertyInfo>();
 
-            foreach (var propertyInfo in typeof(TEntity).GetProperties())
+            foreach (var propertyInfo in typeof(TEntity).GetProperties().Where(p => p.CanWrite))
             {
                 // The ColumnName attribute wins; otherwise the property name is used as the column
                 // name.
