@@ -34,9 +34,12 @@ namespace Renrilix.Models.Notices
 
                 // The result is re-encoded in the format named by contentType, not in the format
                 // of the source stream.
-                return GetBytesFromImage(imgNew, contentType);
+                using (imgOld)
+                using (imgNew)
+                    return GetBytesFromImage(imgNew, contentType);
             }
-            return GetBytesFromImage(imgOld, contentType);
+            using (imgOld)
+                return GetBytesFromImage(imgOld, contentType);
 
         }
 
