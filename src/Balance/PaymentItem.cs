@@ -120,7 +120,7 @@ namespace Renrilix.Models.Balance
                 // For system 11 the comment is always cleared; only payments dated on or after
                 // this date show the payment type, with the codes "qw" and "mobile" replaced by
                 // readable names and other codes shown as they are.
-                if (sys_date != null && sys_date >= DateTime.Parse("07.04.2015"))
+                if (sys_date != null && sys_date >= new DateTime(2015, 4, 7))
                 {
                     comment = r["payment_type"] != DBNull.Value ? (string)r["payment_type"] : null;
                     if (comment == "qw")  comment = "Visa QIWI Wallet";
