@@ -27,7 +27,7 @@ namespace Renrilix.Models.Balance
         {
             get
             {
-                if (id_epayment_system != 9) return null;
+                if (id_epayment_system != EnumKeys.yamoney) return null;
                 var list = new List<string>();
                 if (WM) list.Add("WM");
                 if (AC) list.Add("AC");

@@ -113,7 +113,7 @@ namespace Renrilix.Models.Balance
             if (r["id_operation"] != DBNull.Value)
                 id_operation = (int?) r["id_operation"];
             //kv. 30567 Яндекс.Деньга как способ оплаты покупателем в разделе «Мои счета».
-            if (id_epayment_system == 11)
+            if (id_epayment_system == EnumKeys.qiwi)
             {
                 //способ покупателем выбора TYPE= en.payment_type
                 comment = "";

@@ -53,8 +53,8 @@ namespace Renrilix.Models.Banners
         /// </summary>
         public banner()
         {
-            width = 158;
-            height = 200;
+            width = EnumKeys.banner_default_width;
+            height = EnumKeys.banner_default_height;
             pages = new[] { "" }.ToList();
         }
     }

@@ -35,7 +35,7 @@ PC — кошелек яндекс.деньги
             // list.
             get
             {
-                if (id_epayment_system != 9) return null;
+                if (id_epayment_system != EnumKeys.yamoney) return null;
                 // Codes are added in a fixed order (WM, AC, PC, GP, MC), so with AC and MC enabled
                 // the list is ["AC", "MC"].
                 var list = new List<string>();

@@ -95,7 +95,7 @@ namespace Renrilix.Models.Home
             // Defaults are page 1 of 10 rows with disk_type "legk".
             PageSize = 10;
             Page = 1;
-            disk_type = "legk";
+            disk_type = EnumKeys.legk_disk;
         }
 
         /// <summary>

@@ -72,10 +72,10 @@ namespace Renrilix.Models.Prices
         {
             get
             {
-                if (id_client == 1 || id_client == 375)
-                    return "popup_alert";
+                if (id_client == ClientType.anonim || id_client == ClientType.demo)
+                    return EnumKeys.no_cart;
                 else
-                    return (type_price == 2) ? "addToCart" : "addToCartPartner";
+                    return (type_price == 2) ? EnumKeys.addToCart : EnumKeys.addToCartPartner;
             }
         }
         public string JavascAddCart { get; set; }
