@@ -100,7 +100,6 @@ namespace Renrilix.Models.Clients
         /// </summary>
         public string GetName()
         {
-            string Org = Firm;
             string Type = "";
             // Case 6 and any unlisted value leave Type empty, so the result starts with a space,
             // as in " Ромашка".
@@ -134,7 +133,7 @@ namespace Renrilix.Models.Clients
                     break;
             }
 
-            return String.Format("{0} {1}", Type, Org);
+            return String.Format("{0} {1}", Type, Firm);
         }
 
         public RegUrModel()

@@ -71,32 +71,27 @@ namespace Renrilix.Models.Mobiles
                     {
                         // Each offset is formatted as dd.MM.yyyy; for 10.01.2024 the week back is
                         // 03.01.2024.
-                        string _f = DateTime.Now.Date.AddDays(-7).ToString("dd.MM.yyyy");
-                        From = _f;
+                        From = DateTime.Now.Date.AddDays(-7).ToString("dd.MM.yyyy");
                         break;
                     }
                 case Period.p1month:
                     {
-                        string _f = DateTime.Now.Date.AddDays(-31).ToString("dd.MM.yyyy");
-                        From = _f;
+                        From = DateTime.Now.Date.AddDays(-31).ToString("dd.MM.yyyy");
                         break;
                     }
                 case Period.p3month:
                     {
-                        string _f = DateTime.Now.Date.AddDays(-92).ToString("dd.MM.yyyy");
-                        From = _f;
+                        From = DateTime.Now.Date.AddDays(-92).ToString("dd.MM.yyyy");
                         break;
                     }
                 case Period.p6month:
                     {
-                        string _f = DateTime.Now.Date.AddDays(-184).ToString("dd.MM.yyyy");
-                        From = _f;
+                        From = DateTime.Now.Date.AddDays(-184).ToString("dd.MM.yyyy");
                         break;
                     }
                 case Period.p1year:
                     {
-                        string _f = DateTime.Now.Date.AddDays(-365).ToString("dd.MM.yyyy");
-                        From = _f;
+                        From = DateTime.Now.Date.AddDays(-365).ToString("dd.MM.yyyy");
                         break;
                     }
                 default:
@@ -160,38 +155,33 @@ namespace Renrilix.Models.Mobiles
         public void ApplyPeriod(Period p)
         {
             this.Period = p;
-            string _t = DateTime.Now.Date.ToString("dd.MM.yyyy"); ;
+            string _t = DateTime.Now.Date.ToString("dd.MM.yyyy");
             To = _t;
             switch (p)
             {
                 case Period.p1week:
                     {
-                        string _f = DateTime.Now.Date.AddDays(-7).ToString("dd.MM.yyyy"); ;
-                        From = _f;
+                        From = DateTime.Now.Date.AddDays(-7).ToString("dd.MM.yyyy");
                         break;
                     }
                 case Period.p1month:
                     {
-                        string _f = DateTime.Now.Date.AddDays(-31).ToString("dd.MM.yyyy"); ;
-                        From = _f;
+                        From = DateTime.Now.Date.AddDays(-31).ToString("dd.MM.yyyy");
                         break;
                     }
                 case Period.p3month:
                     {
-                        string _f = DateTime.Now.Date.AddDays(-92).ToString("dd.MM.yyyy"); ;
-                        From = _f;
+                        From = DateTime.Now.Date.AddDays(-92).ToString("dd.MM.yyyy");
                         break;
                     }
                 case Period.p6month:
                     {
-                        string _f = DateTime.Now.Date.AddDays(-184).ToString("dd.MM.yyyy"); ;
-                        From = _f;
+                        From = DateTime.Now.Date.AddDays(-184).ToString("dd.MM.yyyy");
                         break;
                     }
                 case Period.p1year:
                     {
-                        string _f = DateTime.Now.Date.AddDays(-365).ToString("dd.MM.yyyy"); ;
-                        From = _f;
+                        From = DateTime.Now.Date.AddDays(-365).ToString("dd.MM.yyyy");
                         break;
                     }
                 default:

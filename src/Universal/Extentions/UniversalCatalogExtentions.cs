@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Threading.Tasks;
-using Microsoft.SqlServer.Server;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
@@ -41,8 +40,6 @@ namespace Renrilix.Models.Universal.Extentions
             // The column map is built once per call and reused for every row.
             var properties = BuildProperties<TEntity>();
 
-            reader = reader as SqlDataReader ?? reader;
-
             // The cast throws InvalidCastException for any reader that is not a SqlDataReader.
             var nativeReader = (SqlDataReader)reader;
             while (await nativeReader.ReadAsync())
@@ -55,7 +52,6 @@ namespace Renrilix.Models.Universal.Extentions
 
         private static UniversalPropertyInfo[] BuildProperties<TEntity>() where TEntity : class, new()
         {
-            var entity = new TEntity();
             var properties = new List<UniversalPropertyInfo>();
 
             foreach (var propertyInfo in typeof(TEntity).GetProperties().Where(p => p.CanWrite))
