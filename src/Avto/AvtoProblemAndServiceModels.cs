@@ -296,20 +296,20 @@ namespace Renrilix.Models.Avto
         {
             get
             {
-                int ct = 5; // всех кандидатов
+                int maxRating = 5;
                 if (rating == null) return null;
                 if (rating == 0)
                 {
                     return 0;
                 }
                 else
-        if (rating == ct) return 4.75m;
+        if (rating == maxRating) return 4.75m;
                 else
                 {
                     decimal res = 0;
                     // Only values in [0, 5) match a branch. Any other value leaves res at 0, so
                     // the result is 0.
-                    for (int i = 0; i < ct; i++)
+                    for (int i = 0; i < maxRating; i++)
                     {
                         if (rating < i * 1.0m + 0.25m)
                         {
@@ -361,8 +361,7 @@ namespace Renrilix.Models.Avto
         {
             var arr = this.GetBrands();
             if (arr == null) return 0;
-            var q = brands.Select(b => b.brand_id).Intersect(arr).Count() + arr.Min();
-            return q;
+            return brands.Select(b => b.brand_id).Intersect(arr).Count() + arr.Min();
         }
 
     }
