@@ -550,7 +550,7 @@ namespace Renrilix.Models.Avto
                     break;
 
                 case Period.p1year:
-                    From = DateTime.Now.Date.AddDays(-365 * 1);
+                    From = DateTime.Now.Date.AddDays(-365);
                     break;
 
                 // Any other period collapses the range to a single day, today.

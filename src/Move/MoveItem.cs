@@ -142,7 +142,6 @@ namespace Renrilix.Models.Move
             // A missing article becomes an empty string, while a missing pack_code stays null.
             part_art = reader["part_art"] != System.DBNull.Value ? (string) reader["part_art"] : "";
             if (reader["dt_wait"] != System.DBNull.Value) dt_wait = (System.DateTime)reader["dt_wait"];
-            id_order_state = (int) reader["id_order_state"];
             // states must not be null; StateNote stays null when no state has a matching id.
             var findedstate = states.FirstOrDefault(s => s.id == id_order_state);
             if (findedstate != null) StateNote = findedstate.note;

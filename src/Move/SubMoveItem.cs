@@ -122,7 +122,6 @@ namespace Renrilix.Models.Move
             this.part_art = reader["part_art"]!=DBNull.Value ?(string)reader["part_art"]:"";
             if (reader["dt_wait"] != DBNull.Value)
                 this.dt_wait = (DateTime)reader["dt_wait"];
-            this.id_order_state = (int)reader["id_order_state"];
             // StateNote stays null when states has no entry for this state id; a null states list
             // throws.
             var s = states.FirstOrDefault(s1 => s1.id == this.id_order_state);
